@@ -1,0 +1,25 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using Database;
+using ZAdmin;
+
+public partial class News : System.Web.UI.Page
+{
+	/// <summary>
+	/// Applies the configured theme's master page before the control tree is built.
+	/// </summary>
+	protected void Page_PreInit(object sender, EventArgs e)
+	{
+		string masterPage = Other.GetApplicationTheme().Item3;
+		this.MasterPageFile = masterPage;
+	}
+	protected void Page_Load(object sender, EventArgs e)
+	{
+		Session["PageTitle"] = "Novosti";
+	}
+}

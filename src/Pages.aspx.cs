@@ -1,0 +1,23 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using ZAdmin;
+
+public partial class Pages : System.Web.UI.Page
+{
+	/// <summary>
+	/// Applies the theme's master page, taken from the third item of the theme tuple.
+	/// </summary>
+	protected void Page_PreInit(object sender, EventArgs e)
+	{
+		string masterPage = Other.GetApplicationTheme().Item3;
+		this.MasterPageFile = masterPage;
+	}
+	protected void Page_Load(object sender, EventArgs e)
+	{
+	}
+}

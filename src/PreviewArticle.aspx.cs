@@ -1,0 +1,61 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using ZAdmin;
+using MethodExtensions;
+
+
+public partial class PreviewArticle : System.Web.UI.Page
+{
+	/// <summary>
+	/// Assumes article.column is set; Page_Init checks this before calling.
+	/// </summary>
+	public string GetTitle()
+	{
+		string str = Session["article.column"].ToString().Trim();
+		return Server.HtmlEncode(str);
+	}
+
+	protected void Page_PreInit(object sender, EventArgs e)
+	{
+		string masterPage = Other.GetApplicationTheme().Item3;
+		this.MasterPageFile = masterPage;
+	}
+	/// <summary>
+	/// Without the column value in session there is nothing to preview, so the visitor goes home.
+	/// </summary>
+	protected void Page_Init(object sender, EventArgs e)
+	{
+		if(Session["article.column"] == null)
+		{
+			Response.Redirect("Default.aspx");
+			return;
+		}
+
+		litHeader.Text = GetTitle();
+	}
+	protected void Page_PreRenderComplete(object sender, EventArgs e)
+	{
+		// Clears every preview field once rendering is done, so a reload redirects home instead of
+		// showing stale data.
+		Session["article.column"] = null;
+		Session["article.title"] = null;
+		Session["article.text"] = null;
+		Session["article.thumbnail"] = null;
+		Session["article.image"] = null;
+		Session["article.key1"] = null;
+		Session["article.key2"] = null;
+		Session["article.key3"] = null;
+		Session["article.key4"] = null;
+		Session["article.key5"] = null;
+		Session["article.value1"] = null;
+		Session["article.value2"] = null;
+		Session["article.value3"] = null;
+		Session["article.value4"] = null;
+		Session["article.value5"] = null;
+	}
+}
