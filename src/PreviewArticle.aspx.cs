@@ -38,6 +38,25 @@ public partial class PreviewArticle : System.Web.UI.Page
 
 		litHeader.Text = GetTitle();
 	}
+	/// <summary>
+	/// Reads the rest of the article here, since PreRenderComplete clears the session before the
+	/// page renders.
+	/// </summary>
+	protected void Page_Load(object sender, EventArgs e)
+	{
+		litTitle.Text = Server.HtmlEncode(Convert.ToString(Session["article.title"]));
+		ap.ParseArticle(Convert.ToString(Session["article.text"]));
+		imgThumbnail.ImageUrl = Convert.ToString(Session["article.thumbnail"]);
+		imgThumbnail.Visible = imgThumbnail.ImageUrl.Length > 0;
+		imgImage.ImageUrl = Convert.ToString(Session["article.image"]);
+		imgImage.Visible = imgImage.ImageUrl.Length > 0;
+		for(int i = 1; i <= 5; i++)
+		{
+			string key = Convert.ToString(Session["article.key" + i]).Trim();
+			if(key.Length > 0)
+				phValues.Controls.Add(new LiteralControl("<p>" + Server.HtmlEncode(key) + ": " + Server.HtmlEncode(Convert.ToString(Session["article.value" + i])) + "</p>"));
+		}
+	}
 	protected void Page_PreRenderComplete(object sender, EventArgs e)
 	{
 		// Clears every preview field once rendering is done, so a reload redirects home instead of

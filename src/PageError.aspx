@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="PageError.aspx.cs" Inherits="PageError" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="Pages.aspx.cs" Inherits="Pages" %>

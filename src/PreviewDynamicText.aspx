@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="PreviewDynamicText.aspx.cs" Inherits="PreviewDynamicText" %>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="PreviewItems.aspx.cs" Inherits="PreviewItems" %>
