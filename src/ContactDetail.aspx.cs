@@ -38,8 +38,7 @@ public partial class ContactDetail : System.Web.UI.Page
 			Response.Redirect("Default.aspx");
 			return;
 		}
-		int c_id = cid.ToInt32();
 		// Skipped on postback, so ContactID is only assigned on the first request.
-		ContactDetail1.ContactID = c_id;
+		ContactDetail1.ContactID = cid.ToInt32();
 	}
 }

@@ -45,14 +45,12 @@ public partial class Maintenance : System.Web.UI.Page
 	/// </summary>
 	protected void Page_Init(object sender, EventArgs e)
 	{
-		bool isMaintenanceMode = Configuration.IsMaintenanceMode();
-		if(!isMaintenanceMode)
+		if(!Configuration.IsMaintenanceMode())
 			Response.Redirect("Default.aspx");
 	}
 
 	protected void Page_Load(object sender, EventArgs e)
 	{
-		string maintenanceContent = GetContent();
-		ap.ParseArticle(maintenanceContent);
+		ap.ParseArticle(GetContent());
 	}
 }
