@@ -16,8 +16,7 @@ public partial class PreviewArticle : System.Web.UI.Page
 	/// </summary>
 	public string GetTitle()
 	{
-		string str = Session["article.column"].ToString().Trim();
-		return Server.HtmlEncode(str);
+		return Server.HtmlEncode(Session["article.column"].ToString().Trim());
 	}
 
 	protected void Page_PreInit(object sender, EventArgs e)
