@@ -58,8 +58,8 @@ public partial class PreviewArticle : System.Web.UI.Page
 	}
 	protected void Page_PreRenderComplete(object sender, EventArgs e)
 	{
-		// Clears every preview field once rendering is done, so a reload redirects home instead of
-		// showing stale data.
+		// Clears every preview field before rendering, once Page_Load has read them, so a reload
+		// redirects home instead of showing stale data.
 		Session["article.column"] = null;
 		Session["article.title"] = null;
 		Session["article.text"] = null;
