@@ -125,7 +125,8 @@ page_error()
 }
 
 for i in $(seq 60); do
-	curl -s -o /dev/null "$URL/" && break
+	# nginx answers 502 until Mono has opened its socket, so wait for a page Mono serves.
+	curl -sf -o /dev/null "$URL/Default.aspx" && break
 	sleep 1
 done
 check "setup" setup
